@@ -8,7 +8,7 @@ namespace WebP.Touch
 {
 	// @interface WebPDecoder : NSObject
 	[Register ("WebPDecoder", true)]
-	internal sealed class WebPDecoder : NSObject, IWebPDecoder, INativeObject, IDisposable
+	internal sealed partial class WebPDecoder : NSObject, IWebPDecoder, INativeObject, IDisposable
 	{
 		/// <summary>
 		/// An explicit static constructor keeps the type from being marked beforefieldinit;

@@ -1,0 +1,6 @@
+namespace WebP.Touch
+{
+	public interface IWebPDecoder
+	{
+	}
+}
