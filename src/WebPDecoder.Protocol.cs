@@ -1,7 +1,5 @@
-using System.Runtime.CompilerServices;
 using ObjCRuntime;
 using Foundation;
-
 
 namespace WebP.Touch {
 	/// <summary>
